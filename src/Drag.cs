@@ -1,0 +1,5 @@
+public class Drag {
+
+	public static bool resetHand = false;
+
+}
