@@ -11,7 +11,7 @@ public class Target {
     public IEnumerator Move ( RootMotion.FinalIK.IKEffector effector, Vector3 vec )
     {
         effector.positionWeight = 0.1f;
-        while (Vector3.Distance(vec, (effector).position) > 0.1f)
+        while (Vector3.Distance(vec, effector.position) > 0.1f)
         {
 			// Lerp factor is Time.deltaTime*5, so each step covers a frame-rate-dependent fraction
 			// of the remaining gap; at 60 fps about 8%, slowing as it nears.
